@@ -93,7 +93,7 @@ namespace MelmeBex
 		/// <param name="e">対象のTreeViewノード</param>
 		private void OnBeforeExpand(object sender, TreeViewCancelEventArgs e)
 		{
-			this.CreateChildFolder(e.Node.FullPath, e.Node);
+			this.CreateChildFolder(Path.Combine(this.RootPath, e.Node.FullPath), e.Node);
 		}
 
 		/// <summary>

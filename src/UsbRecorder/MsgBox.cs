@@ -23,5 +23,13 @@ namespace UsbRecorder
 		{
 			MessageBox.Show(msg, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
+
+		/// <summary>
+		/// はい／いいえで問い合わせる
+		/// </summary>
+		public static DialogResult YesNo(string msg, string caption)
+		{
+			return MessageBox.Show(msg, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+		}
 	}
 }
