@@ -47,7 +47,7 @@ namespace UsbRecorder
 				}
 				catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is NotSupportedException)
 				{
-					MsgBox.Error(ex.Message, Resources.IDS_ERROR);
+					MsgBox.Error(path + "\n" + ex.Message, Resources.IDS_ERROR);
 				}
 
 				progressBar.Value += 1;

@@ -48,6 +48,7 @@ namespace UsbRecorder
 			while (line == "") line = _reader.ReadLine();
 			if (line == null) return null;
 
+			// 先頭に戻した後は BOM も文字として読まれるので取り除く
 			var fields = line.TrimStart('\uFEFF').Split('\t');
 			var data = new Dictionary<string, string>();
 			for (var i = 0; i < FIELD_NAMES.Length; ++i)

@@ -133,7 +133,7 @@ namespace UsbRecorder.Tests
 			var seen = Modal.Answer(() => dialog.ShowDialog(), Wait, Modal.Reply(DialogResult.OK), Modal.Reply(DialogResult.No), Modal.Reply(DialogResult.OK));
 
 			Assert.Equal(4, seen.Count);
-			Assert.Contains("missing.log", seen[1]);
+			Assert.StartsWith(missing + "\n", seen[1]);
 			Assert.Equal(String.Format(Resources.IDS_LABEL_DELETE_FILE, "kept.log"), seen[2]);
 			Assert.Equal(new[] { "kept.log" }, _Files(_backup));
 			Assert.True(File.Exists(kept));
