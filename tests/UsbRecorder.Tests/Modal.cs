@@ -23,12 +23,20 @@ namespace UsbRecorder.Tests
 		{
 			var seen = new List<string>();
 			var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+			var opened = new Dictionary<Form, DateTime>();
 			var timer = new Timer { Interval = 50 };
 			timer.Tick += (sender, e) =>
 			{
+				// A window that its answer left open (a failed assertion, say) is closed after a while.
+				foreach (var form in opened.Where(o => o.Key.Visible && DateTime.Now - o.Value > TimeSpan.FromSeconds(10)).Select(o => o.Key).ToList())
+				{
+					form.Close();
+				}
+
 				foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !known.Contains(f)).ToList())
 				{
 					known.Add(form);
+					opened[form] = DateTime.Now;
 					seen.Add(Text(form));
 					var answer = (seen.Count <= answers.Length) ? answers[seen.Count - 1] : (f => f.Close());
 					// Posted, not called, so that a window the answer opens is seen by the next tick.
