@@ -35,17 +35,16 @@ namespace MelmeBex
 
 		#region "コンストラクタ"
 
-		public FolderTreeView()
+		public FolderTreeView() : this(null)
 		{
 			// デザイナでのコントロールの追加時
-			this.InitializeComponent();
 		}
 
 		public FolderTreeView(IContainer container)
 		{
 
 			// コンテナへ当該コンポーネントを追加
-			container.Add(this);
+			container?.Add(this);
 
 			// コンポーネント設定
 			this.InitializeComponent();
@@ -151,6 +150,7 @@ namespace MelmeBex
 							Shell.SHGFI_SYSICONINDEX | Shell.SHGFI_SMALLICON | SHGFI_ICON) != IntPtr.Zero)
 						{
 							iIndex = shInfo.iIcon;//機能した
+							Shell.DestroyIcon(shInfo.hIcon);
 						}
 
 						TreeNode addNode = new TreeNode(diSub.Name, shInfo.iIcon, shInfo.iIcon);

@@ -74,6 +74,9 @@ namespace MelmeBex
 		[DllImport("user32.dll", CharSet = CharSet.Auto, EntryPoint = "SendMessage")]
 		public static extern IntPtr SendMessageITEM(IntPtr hWnd, int msg, IntPtr wParam, ref HDITEM lParam);
 
+		[DllImport("user32.dll")]
+		public static extern bool DestroyIcon(IntPtr hIcon);
+
 		[DllImport("uxtheme.dll", CharSet = CharSet.Unicode)]
 		public static extern int SetWindowTheme(IntPtr hWnd, string pszSubAppName, string pszSubIdList);
 

@@ -34,16 +34,15 @@ namespace MelmeBex
 
 		#region "コンストラクタ"
 
-		public SortableListView()
+		public SortableListView() : this(null)
 		{
 			// デザイナでのコントロールの追加時
-			this.InitializeComponent();
 		}
 
 		public SortableListView(IContainer container)
 		{
 			// コンテナへ当該コンポーネントを追加
-			container.Add(this);
+			container?.Add(this);
 			// コンポーネント設定
 			this.InitializeComponent();
 			this.ListViewItemSorter = this.ltvFileListSorter;

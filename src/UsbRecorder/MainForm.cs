@@ -187,30 +187,35 @@ namespace UsbRecorder
 
 			// リストビューの画面描画を中断して内容の更新をスムーズに行う
 			contentListView.BeginUpdate();
-			contentListView.Items.Clear();
-
-			var data = loader.First();
-			// First and Next return null once the entries run out; each entry is read by the six
-			// key names used below.
-			while (data != null)
+			try
 			{
-				var row = new ListViewItem(data["Date"]);
-				row.SubItems.Add(data["Operation"]);
-				row.SubItems.Add(data["FileName"]);
-				row.SubItems.Add(data["DeviceName"]);
-				row.SubItems.Add(data["HostName"]);
-				row.SubItems.Add(data["UserName"]);
+				contentListView.Items.Clear();
 
-				contentListView.Items.Add(row);
+				var data = loader.First();
+				// First and Next return null once the entries run out; each entry is read by the six
+				// key names used below.
+				while (data != null)
+				{
+					var row = new ListViewItem(data["Date"]);
+					row.SubItems.Add(data["Operation"]);
+					row.SubItems.Add(data["FileName"]);
+					row.SubItems.Add(data["DeviceName"]);
+					row.SubItems.Add(data["HostName"]);
+					row.SubItems.Add(data["UserName"]);
 
-				data = loader.Next();
+					contentListView.Items.Add(row);
+
+					data = loader.Next();
+				}
 			}
+			finally
+			{
+				// 画面描画を再開する
+				contentListView.EndUpdate();
 
-			// 画面描画を再開する
-			contentListView.EndUpdate();
 
-
-			loader.Close();
+				loader.Close();
+			}
 
 			return Err.ID.NONE;
 		}

@@ -51,6 +51,20 @@ namespace UsbRecorder.Tests
 		}
 
 		[Fact]
+		public void SortableListView_MadeWithoutAContainer_AsTheDesignerDoes_SortsByTheClickedColumn()
+		{
+			using (var list = new SortableListView())
+			{
+				list.Columns.Add("1");
+				list.Columns.Add("2");
+				list.Items.AddRange(new[] { new ListViewItem(new[] { "a", "2" }), new ListViewItem(new[] { "b", "1" }) });
+
+				typeof(ListView).GetMethod("OnColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list, new object[] { new ColumnClickEventArgs(1) });
+				Assert.Equal(new[] { "b", "a" }, list.Items.Cast<ListViewItem>().Select(item => item.Text));
+			}
+		}
+
+		[Fact]
 		public void FolderTreeView_ListsRootPathsSubfolders_AndExpandsBelowIt()
 		{
 			var root = Path.Combine(Path.GetTempPath(), "UsbRecorder.Tests.tree");
@@ -58,9 +72,11 @@ namespace UsbRecorder.Tests
 			Directory.CreateDirectory(Path.Combine(root, "a", "b", "c"));
 			Directory.CreateDirectory(Path.Combine(root, "d"));
 
+			// Made in a container, as the example does, and without one, as the designer does.
 			using (var container = new System.ComponentModel.Container())
+			foreach (var tree in new[] { new FolderTreeView(container), new FolderTreeView() })
 			{
-				var tree = new FolderTreeView(container) { RootPath = root };
+				tree.RootPath = root;
 				Assert.Equal(new[] { "a", "d" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text).OrderBy(text => text));
 
 				var a = tree.Nodes.Cast<TreeNode>().Single(node => node.Text == "a");
@@ -70,6 +86,7 @@ namespace UsbRecorder.Tests
 				// b's FullPath is a\b, which MONO_IOMAP=all lets the file system read here.
 				a.Nodes[0].Expand();
 				Assert.Equal(new[] { "c" }, a.Nodes[0].Nodes.Cast<TreeNode>().Select(node => node.Text));
+				tree.Dispose();
 			}
 		}
 	}
