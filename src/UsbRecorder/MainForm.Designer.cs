@@ -41,7 +41,7 @@ namespace UsbRecorder
 			this.フォルダを開くOToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.バックアップBToolStripMenuItem = new ToolStripMenuItem();
 			this.すべてのファイルをバックアップAToolStripMenuItem = new ToolStripMenuItem();
-			this.選択したフィアルをバックアップCToolStripMenuItem = new ToolStripMenuItem();
+			this.選択したファイルをバックアップCToolStripMenuItem = new ToolStripMenuItem();
 			this.ヘルプHToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.ヘルプの表示VToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.バージョン情報VToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -143,7 +143,7 @@ namespace UsbRecorder
 			// 
 			this.バックアップBToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
 				this.すべてのファイルをバックアップAToolStripMenuItem,
-				this.選択したフィアルをバックアップCToolStripMenuItem});
+				this.選択したファイルをバックアップCToolStripMenuItem});
 			this.バックアップBToolStripMenuItem.Name = "バックアップBToolStripMenuItem";
 			this.バックアップBToolStripMenuItem.Size = new Size(87, 20);
 			this.バックアップBToolStripMenuItem.Text = "バックアップ(&B)";
@@ -158,10 +158,10 @@ namespace UsbRecorder
 			// 
 			// バックアップ ⇒ 選択したファイルをバックアップ
 			// 
-			this.選択したフィアルをバックアップCToolStripMenuItem.Name = "選択したフィアルをバックアップCToolStripMenuItem";
-			this.選択したフィアルをバックアップCToolStripMenuItem.Size = new Size(235, 22);
-			this.選択したフィアルをバックアップCToolStripMenuItem.Text = "選択したファイルをバックアップ(&C)...";
-			this.選択したフィアルをバックアップCToolStripMenuItem.Click += new System.EventHandler(_MenuBackupSelecteds);
+			this.選択したファイルをバックアップCToolStripMenuItem.Name = "選択したファイルをバックアップCToolStripMenuItem";
+			this.選択したファイルをバックアップCToolStripMenuItem.Size = new Size(235, 22);
+			this.選択したファイルをバックアップCToolStripMenuItem.Text = "選択したファイルをバックアップ(&C)...";
+			this.選択したファイルをバックアップCToolStripMenuItem.Click += new System.EventHandler(_MenuBackupSelecteds);
 			
 			// 
 			// ヘルプHToolStripMenuItem
@@ -440,7 +440,7 @@ namespace UsbRecorder
 		private ImageList imageListDummy;
 		private ToolStripMenuItem バックアップBToolStripMenuItem;
 		private ToolStripMenuItem すべてのファイルをバックアップAToolStripMenuItem;
-		private ToolStripMenuItem 選択したフィアルをバックアップCToolStripMenuItem;
+		private ToolStripMenuItem 選択したファイルをバックアップCToolStripMenuItem;
 		private ToolStripButton toolBtnRefreshLogs;
 	}
 }

@@ -251,7 +251,7 @@ namespace UsbRecorder
 			// A null option is taken as a cancelled dialog, and nothing is backed up.
 			if (option == null) return;
 
-			_OpenBackupProccessDialog(option, path_to_backup);
+			_OpenBackupProcessDialog(option, path_to_backup);
 		}
 
 		private void _MenuBackupSelecteds(Object sender, EventArgs e)
@@ -269,10 +269,10 @@ namespace UsbRecorder
 			var option = _OpenBackupOptionDialog(Resources.IDS_TITLE_BACKUP_SELECTED);
 			if (option == null) return;
 
-			_OpenBackupProccessDialog(option, path_to_backup);
+			_OpenBackupProcessDialog(option, path_to_backup);
 		}
 
-		private void _OpenBackupProccessDialog(BackupOption option, string[] paths)
+		private void _OpenBackupProcessDialog(BackupOption option, string[] paths)
 		{
 			var dialog = new BackupProcessDialog(option, paths);
 			dialog.ShowDialog();

@@ -69,7 +69,7 @@ namespace UsbRecorder.Tests
 				var files = Modal.Find<SortableListView>(form, "logFileListView");
 				Select(files, 1);
 
-				var seen = Modal.Answer(() => Click(form, "選択したフィアルをバックアップCToolStripMenuItem"),
+				var seen = Modal.Answer(() => Click(form, "選択したファイルをバックアップCToolStripMenuItem"),
 					_Choose(_backup, true), Wait, Modal.Reply(DialogResult.Yes), Modal.Reply(DialogResult.OK));
 
 				Assert.Equal(String.Format(Resources.IDS_LABEL_DELETE_FILE, "b.log"), seen[2]);
@@ -90,7 +90,7 @@ namespace UsbRecorder.Tests
 				WriteLog("a.log", "");
 				Click(form, "最新の状態に更新UToolStripMenuItem");
 				Modal.Find<SortableListView>(form, "logFileListView").SelectedItems.Clear();
-				seen = Modal.Answer(() => Click(form, "選択したフィアルをバックアップCToolStripMenuItem"), Modal.Reply(DialogResult.OK));
+				seen = Modal.Answer(() => Click(form, "選択したファイルをバックアップCToolStripMenuItem"), Modal.Reply(DialogResult.OK));
 				Assert.Equal(new[] { Resources.IDS_ERROR_NOT_SELECTED_FILE }, seen);
 
 				seen = Modal.Answer(() => Click(form, "すべてのファイルをバックアップAToolStripMenuItem"), _Choose(_backup, true, "buttonCancel"));
