@@ -240,7 +240,7 @@ namespace UsbRecorder
 			this.toolBtnRefreshLogs.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
 			this.toolBtnRefreshLogs.Image = global::UsbRecorder.Properties.Resources.Refresh_16x;
 			this.toolBtnRefreshLogs.ImageTransparentColor = System.Drawing.Color.Magenta;
-			this.toolBtnRefreshLogs.Name = "toolStripButton1";
+			this.toolBtnRefreshLogs.Name = "toolBtnRefreshLogs";
 			this.toolBtnRefreshLogs.Size = new Size(23, 22);
 			this.toolBtnRefreshLogs.Text = "最新の状態に更新";
 			this.toolBtnRefreshLogs.Click += new System.EventHandler(_MenuUpdateLogs);

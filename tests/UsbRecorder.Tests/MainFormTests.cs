@@ -62,7 +62,7 @@ namespace UsbRecorder.Tests
 				var files = Modal.Find<SortableListView>(form, "logFileListView");
 				Select(files, 1);
 
-				foreach (var name in new[] { "最新の状態に更新UToolStripMenuItem", "toolStripButton1" })
+				foreach (var name in new[] { "最新の状態に更新UToolStripMenuItem", "toolBtnRefreshLogs" })
 				{
 					WriteLog(name + ".log", "");
 					Click(form, name);
