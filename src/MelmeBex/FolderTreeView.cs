@@ -100,8 +100,7 @@ namespace MelmeBex
 		/// </summary>
 		private void CreateDrive()
 		{
-            var drives = Environment.GetLogicalDrives();
-			foreach (string path in drives)
+			foreach (string path in Environment.GetLogicalDrives())
 			{
 				// ドライブのアイコンインデックスを取得
 				Shell.SHFILEINFO shInfo = new Shell.SHFILEINFO();
